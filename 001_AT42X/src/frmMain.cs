@@ -284,9 +284,8 @@ namespace AT42X
                     strCH = ctlAT42X.GetFetc();
                     if (strCH.Length > 0)
                     {
-                        // Given one argument, WinForms calls an EventHandler with that value as
-                        // sender and EventArgs.Empty, so UpdateData reads the reply from o.
-                        this.BeginInvoke(new EventHandler(UpdateData), new object[] { strCH });
+                        // The reply goes as sender, with EventArgs.Empty, so UpdateData reads it from o.
+                        this.BeginInvoke(new EventHandler(UpdateData), new object[] { strCH, EventArgs.Empty });
                         //这里是关键，实现了线程的调用，不过this后的参数不是Form，而是数据交换，保证了多线程提取数据和UI的分离
                     }
                 }
@@ -380,8 +379,8 @@ namespace AT42X
                 }
 
 
-                respath = filename.Substring(0, filename.LastIndexOf("\\"));
-                resname = filename.Substring(filename.LastIndexOf("\\") + 1);
+                respath = filename.Substring(0, filename.LastIndexOf(Path.DirectorySeparatorChar));
+                resname = filename.Substring(filename.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 ADOX.Catalog cat = new ADOX.Catalog();
 
                cat.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + respath + "\\" + resname + ";Jet OLEDB:Engine Type=5");
@@ -394,9 +393,8 @@ namespace AT42X
                DbHelperACE.ExecuteSql(strsql);
             }
 
-            // A cancelled dialog leaves filename empty and returns 0. Only a path containing a
-            // colon returns 1.
-            if (filename.IndexOf(":") < 0)
+            // A cancelled dialog leaves filename empty and returns 0; a chosen file returns 1.
+            if (filename.Length == 0)
                 return 0;
             else
                 return 1;
@@ -573,7 +571,7 @@ namespace AT42X
             {
                 // The call is queued rather than made directly, so UpdateData runs after this
                 // handler returns.
-                this.BeginInvoke(new EventHandler(UpdateData), new object[] { strCH });
+                this.BeginInvoke(new EventHandler(UpdateData), new object[] { strCH, EventArgs.Empty });
             }
 
         }
