@@ -67,11 +67,10 @@ namespace AT42X.Tests
             Ui.Run("0825:0826", ui =>
             {
                 DataGridView data = ui.Grid("grdData");
-                System.Reflection.MethodInfo click = typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                click.Invoke(data, new object[] { new DataGridViewCellEventArgs(1, 2) });
+                ui.ClickCurve(2);
                 Assert.Equal(false, data.Rows[2].Cells["Spline"].Value);
                 Assert.False(ui.Chart.get_Channel(2).Visible);
-                click.Invoke(data, new object[] { new DataGridViewCellEventArgs(1, 2) });
+                ui.ClickCurve(2);
                 Assert.Equal(true, data.Rows[2].Cells["Spline"].Value);
                 Assert.True(ui.Chart.get_Channel(2).Visible);
             });

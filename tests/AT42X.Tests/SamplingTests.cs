@@ -65,8 +65,7 @@ namespace AT42X.Tests
         {
             Ui.Run("0825:0826", ui =>
             {
-                typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(ui.Grid("grdData"), new object[] { new DataGridViewCellEventArgs(1, 1) });
+                ui.ClickCurve(1);
                 ui.SaveOneSample();
                 Assert.Equal("24.1", Ui.Rows().Rows[0]["CH2"]);
                 Assert.Equal("", ui.Grid("grdView").Rows[0].Cells["CH2"].Value);

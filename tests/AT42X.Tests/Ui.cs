@@ -70,6 +70,13 @@ namespace AT42X.Tests
         public AxiPlotLibrary.AxiPlotX Chart { get { return Get<AxiPlotLibrary.AxiPlotX>("iptMain"); } }
         public DataGridView Grid(string name) { return Get<DataGridView>(name); }
 
+        /// <summary>Clicks the 曲线 cell of a grdData row, as the grid raises it for a mouse click.</summary>
+        public void ClickCurve(int row)
+        {
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Grid("grdData"), new object[] { new DataGridViewCellEventArgs(1, row) });
+        }
+
         public void Click(string button)
         {
             Get<Button>(button).PerformClick();
