@@ -44,7 +44,7 @@ namespace AT42X
                 totalCount = tmpDataTable.Rows.Count;
                 for (i = 0; i < tmpDataTable.Columns.Count; i++)
                 {
-                    xlWorkSheet.Cells[1, i + 1] = tmpDataTable.Columns[i].ColumnName;
+                    xlWorkSheet.Cells[2, i + 1] = tmpDataTable.Columns[i].ColumnName;
                     range = (Excel.Range)xlWorkSheet.Cells[2, i + 1];
                     range.Interior.ColorIndex = 15;
                     range.Font.Bold = true;
@@ -53,7 +53,7 @@ namespace AT42X
                 {
                     for (j = 0; j < tmpDataTable.Columns.Count; j++)
                     {
-                        // Row 1 holds the headers, so data starts at sheet row 3. For example,
+                        // Row 2 holds the styled headers, so data starts at sheet row 3. For example,
                         // table row 0 goes to sheet row 3.
                         xlWorkSheet.Cells[i + 3, j + 1] = tmpDataTable.Rows[i][j];
                     }

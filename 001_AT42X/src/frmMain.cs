@@ -54,6 +54,8 @@ namespace AT42X
         //退出应用程序
         private void frmMain_FormClosed(object sender, FormClosedEventArgs e)
         {
+            // The sampler is stopped first, so it posts no reading to the closed form.
+            if (thGetData != null && thGetData.IsAlive) thGetData.Abort();
             ctlAT42X.CloseDevice();
             // _nextruntime only becomes nonzero once GetData has run. That matches the single
             // timeBeginPeriod(1) call in btnSwitch_Click, so the two stay paired.
@@ -112,8 +114,8 @@ namespace AT42X
                 string str = ctlAT42X.GetFetc();         //检查仪器有通道数
                 Thread.Sleep(10);
                 // The channel count is the number of comma-separated fields in one fetch reply,
-                // e.g. "23.1,24.0,25.2" gives 3.
-                count = str.Split(',').Length;
+                // e.g. "23.1,24.0,25.2" gives 3, at most the 8 channels that grdView and t_test hold.
+                count = Math.Min(str.Split(',').Length, 8);
                 // Rows are built only once, so a later connection with a different channel count
                 // keeps the existing rows.
                 if (grdData.RowCount == 0)
@@ -258,10 +260,10 @@ namespace AT42X
         }
         private void cmbTime_Leave(object sender, EventArgs e)
         {
-            int tmp;
-            // Only non-numeric text is replaced. The value must also be non-negative, since
-            // uint.Parse and ulong.Parse read it later.
-            if (!int.TryParse(cmbTime.Text, out tmp)) cmbTime.Text = "1";
+            uint tmp;
+            // Text that is no non-negative whole number is replaced, since uint.Parse and
+            // ulong.Parse read it later.
+            if (!uint.TryParse(cmbTime.Text, out tmp)) cmbTime.Text = "1";
         }
         private void GetData()
         {
@@ -384,6 +386,8 @@ namespace AT42X
                 ADOX.Catalog cat = new ADOX.Catalog();
 
                cat.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + respath + "\\" + resname + ";Jet OLEDB:Engine Type=5");
+               // Create leaves the catalog connected to the new file; that connection is closed here.
+               ((ADODB.Connection)cat.ActiveConnection).Close();
                 //当前数据库名
                oldname = Application.StartupPath + "\\" + "db_at42X.mdb";
                // The live database overwrites the new file. t_test is then emptied so the next run
@@ -419,6 +423,7 @@ namespace AT42X
                 btnDeviceSet.Enabled = true;
                 btnHistoryData.Enabled = true;
                 btnPack.Enabled = true;
+                cmbTime.Enabled = true;
                 btnSwitch.Text = "开始";
                 id = 0;
 
@@ -479,6 +484,8 @@ namespace AT42X
                     btnDeviceSet.Enabled = false;
                     btnHistoryData.Enabled = false;
                     btnPack.Enabled = false;
+                    // UpdateData reads the interval text on every sample, so it stays fixed while sampling.
+                    cmbTime.Enabled = false;
                 }
             }
         }

@@ -349,9 +349,8 @@ namespace ctlAT42XCommunication
         /// </summary>
         protected override void WndProc(ref Message m)
         {
-            // Any exception thrown while handling a message, including one from a ChangeState
-            // subscriber, is swallowed here, so base.WndProc is skipped for that message and the
-            // caller never sees the failure.
+            // An exception thrown while handling a device change, including one from a ChangeState
+            // subscriber, goes to Application.OnThreadException, and base.WndProc still runs.
             try
             {
                 //窗体监听windows消息
@@ -391,11 +390,11 @@ namespace ctlAT42XCommunication
                         }
                     }
                 }
-
-                //指定窗体的默认消息处理值为监听系统消息
-                base.WndProc(ref m);
             }
-            catch {}
+            catch (Exception ex) { Application.OnThreadException(ex); }
+
+            //指定窗体的默认消息处理值为监听系统消息
+            base.WndProc(ref m);
         }
     }
 }

@@ -16,6 +16,7 @@ namespace AT42X.Tests
                 ui.Click("btnSwitch");
                 Assert.Equal("停止", ui.Get<Button>("btnSwitch").Text);
                 Assert.False(ui.Get<Button>("btnPack").Enabled);
+                Assert.False(ui.Get<ComboBox>("cmbTime").Enabled);
                 ui.WaitFor(() => view.RowCount >= 2);
                 ui.Click("btnSwitch");
                 ui.Pump(1500);
@@ -23,6 +24,7 @@ namespace AT42X.Tests
                 ui.Pump(1500);
                 Assert.Equal(rows, view.RowCount);
                 Assert.True(ui.Get<Button>("btnPack").Enabled);
+                Assert.True(ui.Get<ComboBox>("cmbTime").Enabled);
                 Assert.Equal(new[] { "0", "1" }, view.Rows.Cast<DataGridViewRow>().Take(2).Select(r => r.Cells["TT"].Value.ToString()));
                 Assert.Equal(24.1, view.Rows[1].Cells["CH2"].Value);
                 Assert.Equal(24.1, ui.Grid("grdData").Rows[1].Cells["Temp"].Value);
@@ -44,6 +46,18 @@ namespace AT42X.Tests
                 Assert.Equal(23.5, ui.Grid("grdData").Rows[0].Cells["Temp"].Value);
                 Assert.Single(ui.Chart.get_Channel(0).Points);
             }, "23.5,24.1");
+        }
+
+        [Fact]
+        public void MoreThanEightChannelsRecordTheEightTheTableHolds()
+        {
+            Ui.Run("0825:0826", ui =>
+            {
+                ui.SaveOneSample();
+                Assert.Equal(8, ui.Grid("grdData").RowCount);
+                Assert.Equal("28.8", Ui.Rows().Rows.Cast<DataRow>().Single()["CH8"]);
+                Assert.Equal(28.8, ui.Grid("grdView").Rows[0].Cells["CH8"].Value);
+            }, "21.1,22.2,23.3,24.4,25.5,26.6,27.7,28.8,29.9,30.1");
         }
 
         [Fact]
