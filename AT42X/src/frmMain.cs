@@ -267,17 +267,15 @@ namespace AT42X
         }
         private void GetData()
         {
-            // This local count shadows the channel-count field. Here it holds the timeGetTime
-            // millisecond tick, so no channel loop belongs in this method.
-            uint count;               //把定时器的ms数重新定义为uint
+            uint nowtime;               //把定时器的ms数重新定义为uint
             string strCH = string.Empty;
             while (true)
             {
                 
-                count = timeGetTime();
+                nowtime = timeGetTime();
                 // The loop never sleeps. While _nextruntime is 0, the first pass fetches at once.
                 // timeGetTime returns uint milliseconds and wraps after about 49.7 days.
-                if (count > _nextruntime)
+                if (nowtime > _nextruntime)
                 {
                     // The next deadline is taken from now, not from the previous deadline. A slow
                     // GetFetc therefore pushes later samples back instead of catching up. An
@@ -336,7 +334,7 @@ namespace AT42X
                     {
                         // Unchecked channels are still written to the database but are shown blank
                         // and not plotted.
-                        if (Convert.ToBoolean(grdData.Rows[i].Cells[1].Value))
+                        if (Convert.ToBoolean(row.Cells["Spline"].Value))
                         {
                             iptMain.get_Channel(i).AddYNow(dtmp);
                             grdView.Rows[iRow].Cells[i + 2].Value = dtmp;
@@ -361,7 +359,6 @@ namespace AT42X
         public int copy()
         {
 
-            DateTime a = DateTime.Now;
             string filename = "";
             string oldname = "";
             string respath = "";
@@ -373,7 +370,7 @@ namespace AT42X
             savedialog.FileName = DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss", System.Globalization.DateTimeFormatInfo.InvariantInfo);
             if (savedialog.ShowDialog() == DialogResult.OK)
             {
-                filename = savedialog.FileName.ToString();
+                filename = savedialog.FileName;
                 if (File.Exists(filename))
                 {
                     // ADOX Catalog.Create fails when the file already exists.
@@ -512,9 +509,8 @@ namespace AT42X
         }
         private void grdData_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Column 1 is Spline and row -1 is the header. The row index is also the chart channel
-            // index.
-            if (e.ColumnIndex == 1 && e.RowIndex != -1)
+            // Row -1 is the header. The row index is also the chart channel index.
+            if (e.ColumnIndex == Spline.Index && e.RowIndex != -1)
             {
                 if (Convert.ToBoolean(grdData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value))
                 {
